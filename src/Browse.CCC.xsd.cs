@@ -15,7 +15,6 @@ namespace ObriRel
 
     [Serializable]
     [DesignerCategory("code")]
-    [XmlSerializerAssembly]
     [XmlType(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseUnternehmensform")]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     [GeneratedCode("XsdGenerator", "1.1.0.1")]
@@ -230,7 +229,6 @@ namespace ObriRel
     [Serializable]
     [XmlType(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseMandantDetail")]
     [DesignerCategory("code")]
-    [XmlSerializerAssembly]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     [GeneratedCode("XsdGenerator", "1.1.0.1")]
     public class BrowseMandantDetail : IDataObject, INotifyPropertyChanged
@@ -558,7 +556,6 @@ namespace ObriRel
     [XmlType(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.KontaktDetail")]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     [Serializable]
-    [XmlSerializerAssembly]
     [GeneratedCode("XsdGenerator", "1.1.0.1")]
     public class KontaktDetail : IDataObject, INotifyPropertyChanged
     {

@@ -15,7 +15,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.Browse")]
     [XmlRootAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", IsNullable=false)]
-    [XmlSerializerAssembly()]
     [DesignerCategory("code")]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     public class Browse : IDataObject, System.ComponentModel.INotifyPropertyChanged {
@@ -300,7 +299,6 @@ namespace ObriRel {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseMandant")]
-    [XmlSerializerAssembly()]
     [DesignerCategory("code")]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     public class BrowseMandant : IDataObject, System.ComponentModel.INotifyPropertyChanged {

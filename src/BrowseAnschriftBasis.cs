@@ -10,7 +10,6 @@ namespace ObriRel {
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ObriRel.BrowseAnschriftBasis", Namespace="http://xml.datev.de/SDD/Browse/v01_2")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]

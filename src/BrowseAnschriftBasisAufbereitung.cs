@@ -7,7 +7,6 @@ namespace ObriRel {
     using Datev.Sdd.BusinessCore.Interfaces.DataObjects;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseAnschriftBasisAufbereitung")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]

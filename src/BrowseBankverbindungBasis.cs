@@ -13,7 +13,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBankverbindungBasis")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     public class BrowseBankverbindungBasis : IDataObject, INotifyPropertyChanged {
         

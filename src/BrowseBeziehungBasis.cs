@@ -12,7 +12,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungBasis")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     public class BrowseBeziehungBasis : IDataObject, INotifyPropertyChanged {
         

@@ -6,7 +6,6 @@ namespace ObriRel
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ComponentModel.TypeDescriptionProvider(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationBetriebsinhaber")]

@@ -5,7 +5,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName = "ObriRel.BrowseBeziehungKurzinformationEingetragenerLebenspartner")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
     public class BrowseBeziehungKurzinformationEingetragenerLebenspartner : Datev.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -108,7 +107,7 @@ namespace ObriRel {
         }
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {

@@ -11,7 +11,6 @@ namespace ObriRel {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationEmpfangsbevollmaechtigter")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
     public class BrowseBeziehungKurzinformationEmpfangsbevollmaechtigter : IDataObject, INotifyPropertyChanged {

@@ -16,7 +16,6 @@ namespace ObriRel
 	[System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationIndividuell")]
-	[System.Xml.Serialization.XmlSerializerAssemblyAttribute]
 	public class BrowseBeziehungKurzinformationIndividuell : IDataObject, System.ComponentModel.INotifyPropertyChanged
 	{
 		

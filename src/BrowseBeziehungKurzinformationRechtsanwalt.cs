@@ -3,7 +3,6 @@ namespace ObriRel
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://xml.datev.de/SDD/Browse/v01_2", TypeName = "ObriRel.BrowseBeziehungKurzinformationRechtsanwalt")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.SerializableAttribute()]
     public class BrowseBeziehungKurzinformationRechtsanwalt : Datev.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject, System.ComponentModel.INotifyPropertyChanged

@@ -5,7 +5,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://xml.datev.de/SDD/Browse/v01_2", TypeName = "ObriRel.BrowseBeziehungsart")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
     public class BrowseBeziehungsart : IDataObject, System.ComponentModel.INotifyPropertyChanged {
         private System.Nullable<byte> typField;

@@ -15,7 +15,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(TypeName="ObriRel.BrowseGeschaeftspartnerKunde", Namespace="http://xml.datev.de/SDD/Browse/v01_2")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
     public class BrowseGeschaeftspartnerKunde : IDataObject, INotifyPropertyChanged {
         
@@ -298,7 +297,6 @@ namespace ObriRel {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(TypeName="ObriRel.BrowseBeziehung", Namespace="http://xml.datev.de/SDD/Browse/v01_2")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
     public class BrowseBeziehung : IDataObject, INotifyPropertyChanged {
         

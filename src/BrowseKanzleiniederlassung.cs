@@ -16,7 +16,6 @@ namespace ObriRel {
     [DesignerCategory("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKanzleiniederlassung")]
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
-    [XmlSerializerAssembly()]
     public class BrowseKanzleiniederlassung : IDataObject, INotifyPropertyChanged {
         
         private ushort nummerField;

@@ -7,7 +7,6 @@ namespace ObriRel {
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.sdd-schema.example/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKanzleiniederlassungZugeordneterMandant", AnonymousType=true)]
   [System.SerializableAttribute()]
-  [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
   public class BrowseKanzleiniederlassungZugeordneterMandant : Datev.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject, System.ComponentModel.INotifyPropertyChanged {
     
     private ulong nummerField;

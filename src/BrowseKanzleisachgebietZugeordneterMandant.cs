@@ -16,7 +16,6 @@ namespace ObriRel {
     [DesignerCategory("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKanzleisachgebietZugeordneterMandant")]
     [TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
-    [XmlSerializerAssembly()]
     public class BrowseKanzleisachgebietZugeordneterMandant : IDataObject, INotifyPropertyChanged {
         
         private ulong nummerField;

@@ -8,7 +8,6 @@ namespace ObriRel {
   [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.sdd-schema.example/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKontaktAenderungsTimestamp")]
   [System.Xml.Serialization.XmlIncludeAttribute(typeof(BrowseGeschaeftspartnerAenderungsTimestamp))]
   [System.SerializableAttribute()]
-  [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
   public class BrowseKontaktAenderungsTimestamp : Datev.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject, System.ComponentModel.INotifyPropertyChanged {
     
     private System.DateTime kontaktAenderungsTimestampField;

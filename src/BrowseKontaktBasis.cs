@@ -16,7 +16,6 @@ namespace ObriRel
     [XmlInclude(typeof(BrowseKontaktExtended))]
     [XmlInclude(typeof(SchnellInformationenKontakt))]
     [Serializable]
-    [XmlSerializerAssembly()]
     [XmlType(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKontaktBasis")]
     public class BrowseKontaktBasis : IDataObject, INotifyPropertyChanged {
         

@@ -15,7 +15,6 @@ namespace ObriRel
     [XmlInclude(typeof(BrowseKontaktInformation))]
     [XmlInclude(typeof(SchnellInformationenKontakt))]
     [Serializable]
-    [XmlSerializerAssembly()]
     [XmlType(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKontaktExtended")]
     public class BrowseKontaktExtended : BrowseKontaktBasis, INotifyPropertyChanged {
         

@@ -13,7 +13,6 @@ namespace ObriRel
     [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
     [DesignerCategory("code")]
     [Serializable]
-    [XmlSerializerAssembly()]
     [XmlType(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseLieferantDetail")]
     public class BrowseLieferantDetail : IDataObject, INotifyPropertyChanged {
         

@@ -2,7 +2,6 @@ namespace ObriRel {
     
     
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.KontaktDetailAnschrift")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
@@ -121,7 +120,7 @@ namespace ObriRel {
         private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -138,7 +137,6 @@ namespace ObriRel {
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.KontaktDetailKommunikation")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
@@ -217,7 +215,7 @@ namespace ObriRel {
         private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -234,7 +232,6 @@ namespace ObriRel {
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseMandantKanzleisachgebiet")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
@@ -384,7 +381,7 @@ namespace ObriRel {
         private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -401,7 +398,6 @@ namespace ObriRel {
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKontaktDetail")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
@@ -510,7 +506,7 @@ namespace ObriRel {
         private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {

@@ -1,7 +1,6 @@
 namespace ObriRel {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKommunikationsverbindungBasis")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
@@ -252,7 +251,6 @@ namespace ObriRel {
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKommunikationsVerwendungszweckBasis")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
@@ -354,7 +352,6 @@ namespace ObriRel {
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowsePersonBasis")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]

@@ -16,7 +16,6 @@ namespace ObriRel {
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMandantIndividuell")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
@@ -122,7 +121,6 @@ public class BrowseBeziehungKurzinformationMandantIndividuell : IDataObject, INo
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMandantKontoinhaberfuerRechnungsschreibung")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
@@ -228,7 +226,6 @@ public class BrowseBeziehungKurzinformationMandantKontoinhaberfuerRechnungsschre
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMandantKorrespondenzempfaenger")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
@@ -334,7 +331,6 @@ public class BrowseBeziehungKurzinformationMandantKorrespondenzempfaenger : IDat
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMandantNatuerlichePerson")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
@@ -440,7 +436,6 @@ public class BrowseBeziehungKurzinformationMandantNatuerlichePerson : IDataObjec
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMandantRechnungsempfaenger")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
@@ -546,7 +541,6 @@ public class BrowseBeziehungKurzinformationMandantRechnungsempfaenger : IDataObj
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMandantUnternehmen")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
@@ -652,7 +646,6 @@ public class BrowseBeziehungKurzinformationMandantUnternehmen : IDataObject, INo
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseBeziehungKurzinformationMitwirkungsBevollmaechtigter")]
 [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]

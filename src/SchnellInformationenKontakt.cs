@@ -16,7 +16,6 @@ namespace ObriRel {
   [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.SchnellInformationenKontakt")]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(SddHyperTypeDescriptionProvider))]
-  [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
   public class SchnellInformationenKontakt : BrowseKontaktInformation, System.ComponentModel.INotifyPropertyChanged {
     
     private Dictionary<string, System.Collections.IList> collectionDictionary = new Dictionary<string, System.Collections.IList>();

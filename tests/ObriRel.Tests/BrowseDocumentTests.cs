@@ -1,0 +1,67 @@
+using System.IO;
+using System.Reflection;
+using System.Xml.Serialization;
+using ObriRel;
+using Xunit;
+
+namespace ObriRel.Tests
+{
+    public class BrowseDocumentTests
+    {
+        private static readonly string Document = Doc(
+            "<Mandanten>" +
+            "<Mandant><Nummer>10001</Nummer><Name>Muster GmbH</Name></Mandant>" +
+            "<Mandant><Nummer>10002</Nummer><Name>Beispiel KG</Name></Mandant>" +
+            "</Mandanten>" +
+            "<SchnellInformationen><SchnellInformation>" +
+            "<Bezeichnung>Erika Mustermann</Bezeichnung>" +
+            "<Anschriften><Anschrift><Strasse>Hauptstr. 1</Strasse><PLZ>90402</PLZ><Ort>Nürnberg</Ort>" +
+            "<Verwendungszwecke><Verwendungszweck Art='2'/></Verwendungszwecke></Anschrift></Anschriften>" +
+            "<Kommunikationsverbindungen><Kommunikationsverbindung><Nummer>0911 123</Nummer>" +
+            "<Verwendungszwecke><Verwendungszweck Art='1'/></Verwendungszwecke></Kommunikationsverbindung></Kommunikationsverbindungen>" +
+            "</SchnellInformation></SchnellInformationen>");
+
+        /// <summary>A Browse document in the namespace that the Browse class declares.</summary>
+        internal static string Doc(string content)
+        {
+            string ns = typeof(Browse).GetCustomAttribute<XmlRootAttribute>().Namespace;
+            return "<Browse xmlns='" + ns + "'>" + content + "</Browse>";
+        }
+
+        internal static Browse Read(string xml)
+        {
+            return (Browse)new XmlSerializer(typeof(Browse)).Deserialize(new StringReader(xml));
+        }
+
+        internal static string Write(Browse browse)
+        {
+            StringWriter writer = new StringWriter();
+            new XmlSerializer(typeof(Browse)).Serialize(writer, browse);
+            return writer.ToString();
+        }
+
+        [Fact]
+        public void ReadsMandantenAndSchnellInformationenAndWritesThemBack()
+        {
+            Browse browse = Read(Document);
+            Browse again = Read(Write(browse));
+
+            foreach (Browse b in new[] { browse, again })
+            {
+                Assert.Equal(2, b.Mandanten.Count);
+                Assert.Equal(10001UL, b.Mandanten[0].Nummer);
+                Assert.Equal("Muster GmbH", b.Mandanten[0].Name);
+                Assert.Equal(10002UL, b.Mandanten[1].Nummer);
+                Assert.Equal("Beispiel KG", b.Mandanten[1].Name);
+
+                SchnellInformationenKontakt kontakt = b.SchnellInformationen[0];
+                Assert.Equal("Erika Mustermann", kontakt.Bezeichnung);
+                BrowseAnschriftBasis anschrift = kontakt.Anschriften.GetHauptstrassenadresse();
+                Assert.Equal("Hauptstr. 1", anschrift.Strasse);
+                Assert.Equal("90402", anschrift.PLZ);
+                Assert.Equal("Nürnberg", anschrift.Ort);
+                Assert.Equal("0911 123", kontakt.Kommunikationsverbindungen.GetTelefon().Nummer);
+            }
+        }
+    }
+}
