@@ -5,7 +5,7 @@ namespace ObriRel {
   [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
   [System.ComponentModel.TypeDescriptionProviderAttribute(typeof(Datev.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
-  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.sdd-schema.example/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKontaktAenderungsTimestamp")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.datev.de/SDD/Browse/v01_2", TypeName="ObriRel.BrowseKontaktAenderungsTimestamp")]
   [System.Xml.Serialization.XmlIncludeAttribute(typeof(BrowseGeschaeftspartnerAenderungsTimestamp))]
   [System.SerializableAttribute()]
   public class BrowseKontaktAenderungsTimestamp : Datev.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject, System.ComponentModel.INotifyPropertyChanged {

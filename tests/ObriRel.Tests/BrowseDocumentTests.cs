@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using System.Xml.Serialization;
@@ -62,6 +63,29 @@ namespace ObriRel.Tests
                 Assert.Equal("Nürnberg", anschrift.Ort);
                 Assert.Equal("0911 123", kontakt.Kommunikationsverbindungen.GetTelefon().Nummer);
             }
+        }
+            [Fact]
+        public void ReadsKanzleistrukturenAndAenderungsTimestampsInTheBrowseNamespace()
+        {
+            Browse browse = Read(Doc(
+                "<Kanzleistrukturen><Kanzleiunternehmen Status='1'><Nummer>5</Nummer><Bezeichnung>Kanzlei Muster</Bezeichnung>" +
+                "<Niederlassungen><Niederlassung><Nummer>2</Nummer><Bezeichnung>Filiale Nord</Bezeichnung><ZugeordneteMandanten>" +
+                "<ZugeordneterMandant><Nummer>10001</Nummer><Name>Muster GmbH</Name></ZugeordneterMandant>" +
+                "</ZugeordneteMandanten></Niederlassung></Niederlassungen></Kanzleiunternehmen></Kanzleistrukturen>" +
+                "<AenderungsTimestamps><AenderungsTimestampKontakt>" +
+                "<KontaktAenderungsTimestamp>2024-03-01T10:15:00</KontaktAenderungsTimestamp>" +
+                "<AnschriftAenderungsTimestamp>2024-03-02T11:00:00</AnschriftAenderungsTimestamp>" +
+                "</AenderungsTimestampKontakt></AenderungsTimestamps>"));
+
+            BrowseKanzleiunternehmen unternehmen = browse.Kanzleistrukturen.GetByNummer(5);
+            Assert.Equal("Kanzlei Muster", unternehmen.Bezeichnung);
+            BrowseKanzleiniederlassung niederlassung = unternehmen.Niederlassungen.GetByNummer(2);
+            Assert.Equal("Filiale Nord", niederlassung.Bezeichnung);
+            Assert.Equal(10001UL, niederlassung.ZugeordneteMandanten[0].Nummer);
+            Assert.Equal("Muster GmbH", niederlassung.ZugeordneteMandanten[0].Name);
+            BrowseKontaktAenderungsTimestamp timestamp = browse.AenderungsTimestamps.AenderungsTimestampKontakt[0];
+            Assert.Equal(new DateTime(2024, 3, 1, 10, 15, 0), timestamp.KontaktAenderungsTimestamp);
+            Assert.Equal(new DateTime(2024, 3, 2, 11, 0, 0), timestamp.AnschriftAenderungsTimestamp);
         }
     }
 }
