@@ -87,5 +87,53 @@ namespace ObriRel.Tests
             Assert.Equal(new DateTime(2024, 3, 1, 10, 15, 0), timestamp.KontaktAenderungsTimestamp);
             Assert.Equal(new DateTime(2024, 3, 2, 11, 0, 0), timestamp.AnschriftAenderungsTimestamp);
         }
+            [Fact]
+        public void ReadsKontakteBeziehungenAndTheChoiceElementsAndWritesThemBack()
+        {
+            Guid ehepartner = Guid.NewGuid();
+            Browse browse = Read(Doc(
+                "<Kontakte><Kontakt><Bezeichnung>Erika Mustermann</Bezeichnung><DatumVon>2020-05-01</DatumVon></Kontakt></Kontakte>" +
+                "<Beziehungen><Beziehung ArtID='EHE' Bezeichnung='Ehegatte'><Erlaeuterung>seit 2001</Erlaeuterung></Beziehung></Beziehungen>" +
+                "<GeschaeftspartnerDetails><GeschaeftspartnerDetail><Lieferant><Nummer>L-7</Nummer></Lieferant></GeschaeftspartnerDetail></GeschaeftspartnerDetails>" +
+                "<Kollisionspruefungen><Kollisionspruefung><Beziehungen>" +
+                "<Beziehung ArtID='A'><Ansprechpartner/></Beziehung>" +
+                "<Beziehung ArtID='E'><Ehegatte EhepartnerID='" + ehepartner + "'/></Beziehung>" +
+                "<Beziehung ArtID='G'><GeschaeftsPartner><Kunde/></GeschaeftsPartner></Beziehung>" +
+                "</Beziehungen></Kollisionspruefung></Kollisionspruefungen>"));
+            Browse again = Read(Write(browse));
+
+            foreach (Browse b in new[] { browse, again })
+            {
+                Assert.Equal("Erika Mustermann", b.Kontakte[0].Bezeichnung);
+                Assert.Equal(new DateTime(2020, 5, 1), b.Kontakte[0].DatumVon);
+                Assert.Equal("EHE", b.Beziehungen[0].ArtID);
+                Assert.Equal("Ehegatte", b.Beziehungen[0].Bezeichnung);
+                Assert.Equal("seit 2001", b.Beziehungen[0].Erlaeuterung);
+                Assert.Null(b.GeschaeftspartnerDetails[0].Kunde);
+                Assert.Equal("L-7", b.GeschaeftspartnerDetails[0].Lieferant.Nummer);
+                BrowseBeziehungKurzinformationCollection beziehungen = b.Kollisionspruefungen[0].Beziehungen;
+                Assert.NotNull(beziehungen[0].Ansprechpartner);
+                Assert.Null(beziehungen[0].Ehegatte);
+                Assert.Equal(ehepartner, beziehungen[1].Ehegatte.EhepartnerID);
+                Assert.NotNull(beziehungen[2].GeschaeftsPartner.Kunde);
+                Assert.Null(beziehungen[2].GeschaeftsPartner.Lieferant);
+            }
+        }
+
+        [Fact]
+        public void OptionalValuesAreWrittenOnlyOnceTheyAreSet()
+        {
+            BrowseMandant mandant = new BrowseMandant { Nummer = 10001 };
+            Browse browse = new Browse { Mandanten = new BrowseMandantCollection { mandant } };
+            string unset = Write(browse);
+
+            mandant.DatumVon = new DateTime(2024, 1, 1);
+            string set = Write(browse);
+
+            Assert.DoesNotContain("DatumVon", unset);
+            Assert.DoesNotContain("Typ", unset);
+            Assert.Contains("<DatumVon>2024-01-01</DatumVon>", set);
+            Assert.DoesNotContain("Typ", set);
+        }
     }
 }
