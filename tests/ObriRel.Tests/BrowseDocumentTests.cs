@@ -9,6 +9,9 @@ namespace ObriRel.Tests
 {
     public class BrowseDocumentTests
     {
+        /// <summary>The namespace that the Browse class declares.</summary>
+        internal static readonly string Namespace = typeof(Browse).GetCustomAttribute<XmlRootAttribute>().Namespace;
+
         private static readonly string Document = Doc(
             "<Mandanten>" +
             "<Mandant><Nummer>10001</Nummer><Name>Muster GmbH</Name></Mandant>" +
@@ -22,11 +25,10 @@ namespace ObriRel.Tests
             "<Verwendungszwecke><Verwendungszweck Art='1'/></Verwendungszwecke></Kommunikationsverbindung></Kommunikationsverbindungen>" +
             "</SchnellInformation></SchnellInformationen>");
 
-        /// <summary>A Browse document in the namespace that the Browse class declares.</summary>
+        /// <summary>A Browse document with the given content.</summary>
         internal static string Doc(string content)
         {
-            string ns = typeof(Browse).GetCustomAttribute<XmlRootAttribute>().Namespace;
-            return "<Browse xmlns='" + ns + "'>" + content + "</Browse>";
+            return "<Browse xmlns='" + Namespace + "'>" + content + "</Browse>";
         }
 
         internal static Browse Read(string xml)
