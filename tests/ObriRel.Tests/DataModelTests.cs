@@ -112,6 +112,12 @@ namespace ObriRel.Tests
             Assert.Same(mandanten, mandant.Parent);
             Assert.Same(beziehung, ehegatte.Parent);
             Assert.Same(mandanten, browse.GetCollection("ObriRel.BrowseMandant"));
+
+            List<string> names = new List<string>();
+            beziehung.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+            beziehung.Ehegatte = null;
+            Assert.Null(beziehung.Item);
+            Assert.Equal(new[] { "Item" }, names);
         }
 
         [Fact]
