@@ -21,7 +21,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -36,7 +36,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         
@@ -90,7 +90,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -105,7 +105,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         
@@ -149,7 +149,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -164,7 +164,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         
@@ -208,7 +208,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -223,7 +223,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         
@@ -258,7 +258,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -273,7 +273,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         
@@ -318,7 +318,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -333,7 +333,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         
@@ -368,7 +368,7 @@ namespace ObriRel {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -383,7 +383,7 @@ namespace ObriRel {
             }
             set {
                 this._parent = value;
-                this._parent.AddCollection(ElementType.ToString(),  this);
+                this._parent?.AddCollection(ElementType.ToString(),  this);
             }
         }
         

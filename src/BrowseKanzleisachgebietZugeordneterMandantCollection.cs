@@ -24,7 +24,7 @@ namespace ObriRel
 
             set
             {
-                Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                 {
                     value.Parent = this;
@@ -44,7 +44,7 @@ namespace ObriRel
             set
             {
                 _parent = value;
-                _parent.AddCollection(ElementType.ToString(), this);
+                _parent?.AddCollection(ElementType.ToString(), this);
             }
         }
 

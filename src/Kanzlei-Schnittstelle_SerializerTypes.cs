@@ -30,7 +30,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -47,7 +47,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -204,7 +204,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -361,7 +361,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -378,7 +378,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -416,7 +416,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -433,7 +433,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -471,7 +471,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -488,7 +488,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -560,7 +560,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -577,7 +577,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -666,7 +666,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -683,7 +683,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -721,7 +721,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -738,7 +738,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -776,7 +776,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -793,7 +793,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -831,7 +831,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -848,7 +848,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -886,7 +886,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -903,7 +903,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -941,7 +941,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -958,7 +958,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		
@@ -996,7 +996,7 @@ namespace ObriRel
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
                 if (value!=null)
                 {
 					value.Parent = this;
@@ -1013,7 +1013,7 @@ namespace ObriRel
 			}
 			set {
 				_parent = value;
-				_parent.AddCollection(ElementType.ToString(), this);
+				_parent?.AddCollection(ElementType.ToString(), this);
 			}
 		}
 		

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using Datev.Sdd.BusinessCore.Interfaces.DataObjects;
 using Datev.Framework.Dataelements;
 using ObriRel;
 using Xunit;
@@ -118,6 +121,29 @@ namespace ObriRel.Tests
             beziehung.Ehegatte = null;
             Assert.Null(beziehung.Item);
             Assert.Equal(new[] { "Item" }, names);
+        }
+
+        [Fact]
+        public void EveryCollectionsIndexerTellsItsListenersAndItsParentCanBeCleared()
+        {
+            foreach (Type type in typeof(Browse).Assembly.GetTypes().Where(t => t.BaseType != null && t.BaseType.IsGenericType
+                && t.BaseType.GetGenericTypeDefinition() == typeof(BindingList<>)))
+            {
+                Type elementType = type.BaseType.GetGenericArguments()[0];
+                IBindingList list = (IBindingList)Activator.CreateInstance(type);
+                list.Add(Activator.CreateInstance(elementType));
+                List<ListChangedEventArgs> changes = new List<ListChangedEventArgs>();
+                list.ListChanged += (sender, e) => changes.Add(e);
+                object item = Activator.CreateInstance(elementType);
+
+                type.GetProperty("Item", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).SetValue(list, item, new object[] { 0 });
+                ((IDataObject)list).Parent = null;
+
+                Assert.Same(item, list[0]);
+                Assert.Same(list, ((IDataObject)item).Parent);
+                Assert.Equal(ListChangedType.ItemChanged, Assert.Single(changes).ListChangedType);
+                Assert.Null(((IDataObject)list).Parent);
+            }
         }
 
         [Fact]
