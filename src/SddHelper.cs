@@ -269,6 +269,11 @@ namespace ObriRel
               foreach (object obj in attributes)
               {
                 XmlArrayItemAttribute xaAttribute = obj as XmlArrayItemAttribute;
+                if (xaAttribute.Type != null && xaAttribute.Type != value.GetType())
+                {
+                  continue;
+                }
+
                 string chainteil = xaAttribute.ElementName;
 
                 // #ElementName[Guid] für Forderungsart, Zahlungsmittel, Zeitbegrenztes Attribut, Kundenattribute
