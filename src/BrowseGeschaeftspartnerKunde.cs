@@ -3,7 +3,6 @@ namespace ObriRel {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Collections;
-    using System.ComponentModel;
     using Datev.Framework.Dataelements;
     using System.Collections.Generic;
     using System;
