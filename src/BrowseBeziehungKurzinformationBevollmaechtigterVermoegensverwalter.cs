@@ -89,8 +89,8 @@ namespace ObriRel {
                 eventHandler = this.propertyChanged;
                 do {
                     handler = eventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler type = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, type, handler);
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, handler);
                 }
                 while (((object)eventHandler != (object)handler));
             }
@@ -99,8 +99,8 @@ namespace ObriRel {
                 eventHandler = this.propertyChanged;
                 do {
                     handler = eventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler type = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, type, handler);
+                    System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, handler);
                 }
                 while (((object)eventHandler != (object)handler));
             }

@@ -85,27 +85,27 @@ public class BrowseBeziehungKurzinformationMandantIndividuell : IDataObject, INo
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
@@ -190,27 +190,27 @@ public class BrowseBeziehungKurzinformationMandantKontoinhaberfuerRechnungsschre
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
@@ -295,27 +295,27 @@ public class BrowseBeziehungKurzinformationMandantKorrespondenzempfaenger : IDat
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
@@ -400,27 +400,27 @@ public class BrowseBeziehungKurzinformationMandantNatuerlichePerson : IDataObjec
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
@@ -505,27 +505,27 @@ public class BrowseBeziehungKurzinformationMandantRechnungsempfaenger : IDataObj
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
@@ -610,27 +610,27 @@ public class BrowseBeziehungKurzinformationMandantUnternehmen : IDataObject, INo
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
@@ -744,27 +744,27 @@ public class BrowseBeziehungKurzinformationMitwirkungsBevollmaechtigter : IDataO
     {
         add
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, combined, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
         remove
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged_Event;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged_Event;
+            System.ComponentModel.PropertyChangedEventHandler previous;
             do
             {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, handler3, handler2);
+                previous = current;
+                System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_Event, reduced, previous);
             }
-            while (!object.ReferenceEquals(handler, handler2));
+            while (!object.ReferenceEquals(current, previous));
         }
     }
 
