@@ -5,7 +5,6 @@ namespace ObriRel
   using System.Collections.Generic;
   using System.IO;
   using System.Reflection;
-  using System.Text;
   using System.Xml;
   using System.Xml.Serialization;
 
@@ -159,11 +158,9 @@ namespace ObriRel
 
       MemoryStream ms = new MemoryStream();
 
-      StringBuilder nameBuilder = new StringBuilder();
-      nameBuilder.AppendFormat("{0}", cloneObject.GetType().ToString());
-      string key = nameBuilder.ToString();
+      string key = cloneObject.GetType().ToString();
       XmlSerializer serializer = null;
-      if (!serializerCache.TryGetValue(nameBuilder.ToString(), out serializer))
+      if (!serializerCache.TryGetValue(key, out serializer))
       {
         serializer = new XmlSerializer(cloneObject.GetType());
         serializerCache[key] = serializer;
@@ -186,11 +183,9 @@ namespace ObriRel
       }
 
       MemoryStream ms = new MemoryStream();
-      StringBuilder nameBuilder = new StringBuilder();
-      nameBuilder.AppendFormat("{0}", value.GetType().ToString());
-      string key = nameBuilder.ToString();
+      string key = value.GetType().ToString();
       XmlSerializer serializer = null;
-      if (!serializerCache.TryGetValue(nameBuilder.ToString(), out serializer))
+      if (!serializerCache.TryGetValue(key, out serializer))
       {
         serializer = new XmlSerializer(value.GetType());
         serializerCache[key] = serializer;
@@ -309,9 +304,9 @@ namespace ObriRel
               if (xeAttribute.Type == value.GetType())
               {
                 // compare and distinguish between multiple properties of same type (e.g. Ort etc.)
-                object obj2 = pi.GetValue(targetParent, null);
+                object propertyValue = pi.GetValue(targetParent, null);
 
-                if (obj2 == value)
+                if (propertyValue == value)
                 {
                   chain = (chain.Length > 0) ? xeAttribute.ElementName + '.' + chain : xeAttribute.ElementName;
                   break;
@@ -362,9 +357,6 @@ namespace ObriRel
         // childobject is part of a list and identified by Guid (e.g. KundenattributListe[ID_OF_KUNDENATTRIBUT])
         else if (obj.Contains("["))
         {
-          // get class and find specific object with Guid
-          PropertyInfo propInfo1 = dataObject.GetType().GetProperty(obj);
-
           // retrieve Guid
           Guid guid = new Guid(obj.Substring(obj.IndexOf('[') + 1, 36));
 
@@ -532,10 +524,10 @@ namespace ObriRel
         PropertyInfo pVon = collection[index].GetType().GetProperty(propertyNameVon);
         PropertyInfo pBis = collection[index].GetType().GetProperty(propertyNameBis);
 
-        DateTime? value = pVon.GetValue(collection[index], null) as DateTime?;
-        vonDates.Add(value);
-        DateTime? value2 = pBis.GetValue(collection[index], null) as DateTime?;
-        bisDates.Add(value2);
+        DateTime? vonValue = pVon.GetValue(collection[index], null) as DateTime?;
+        vonDates.Add(vonValue);
+        DateTime? bisValue = pBis.GetValue(collection[index], null) as DateTime?;
+        bisDates.Add(bisValue);
       }
 
       Dictionary<DateTime?, DateTime?> collToSort = new Dictionary<DateTime?, DateTime?>();
