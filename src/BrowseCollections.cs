@@ -50,7 +50,7 @@ namespace ObriRel {
             }
         }
         
-        [Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodInfo(Style=0, PrimaryKey="Nummer")]
+        [Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodInfo(Style=Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodStyleEnum.FindByPrimaryKey, PrimaryKey="Nummer")]
         public BrowseMandant GetByNummer(ulong Nummer) {
             for (int n = 0; (n < this.Count); n = (n + 1)) {
                 if ((Nummer == this[n].Nummer)) {
@@ -287,7 +287,7 @@ namespace ObriRel {
             }
         }
         
-        [Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodInfo(Style=0, PrimaryKey="ID")]
+        [Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodInfo(Style=Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodStyleEnum.FindByPrimaryKey, PrimaryKey="ID")]
         public BrowseUnternehmensform GetByID(string ID) {
             for (int n = 0; (n < this.Count); n = (n + 1)) {
                 if ((ID == this[n].ID)) {
@@ -397,7 +397,7 @@ namespace ObriRel {
             }
         }
         
-        [Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodInfo(Style=0, PrimaryKey="ID")]
+        [Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodInfo(Style=Datev.Sdd.BusinessCore.Interfaces.DataObjects.SddMethodStyleEnum.FindByPrimaryKey, PrimaryKey="ID")]
         public SchnellInformationenKontakt GetByID(System.Guid ID) {
             for (int n = 0; (n < this.Count); n = (n + 1)) {
                 if ((ID == this[n].ID)) {
